@@ -1,0 +1,102 @@
+namespace TcTypeSystemLib
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// TypeLibType 0x10c0 marks this as a dual, OLE-automation interface, so members are bound by
+    /// these DispIds; changing a DispId or the member order breaks calls into the native object.
+    /// </summary>
+    [ComImport, Guid("BB93E1EC-884B-21AC-1BE2-4C67C836D45B"), TypeLibType((short) 0x10c0)]
+    public interface ITcNvpCollection : System.Collections.IEnumerable
+    {
+        /// <summary>
+        /// DispId -4 is the COM DISPID_NEWENUM slot; the custom marshaler wraps the native
+        /// IEnumVARIANT as a .NET IEnumerator, so foreach over the collection goes through this
+        /// member and the new modifier hides the base IEnumerable.GetEnumerator.
+        /// </summary>
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        /// <summary>
+        /// Returns the concrete coclass interface rather than ITcNvpCollection, so callers get a
+        /// new collection object that they must release like any other COM reference.
+        /// </summary>
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+        TcNvpCollection GetItemRange([In] int lBound, [In] int uBound);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        Array ToArray();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void AddItem([In, MarshalAs(UnmanagedType.Interface)] ITcNvp pItem);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void RemoveItemRange([In] int lBound, [In] int uBound);
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        void RemoveAll();
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+        TcNvpCollection Clone();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
+        void RemoveItem([In, MarshalAs(UnmanagedType.Interface)] ITcNvp pItem);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
+        void SetItem([In] int Index, [In, MarshalAs(UnmanagedType.Interface)] ITcNvp pType);
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+        ITcNvp CreateItem([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.Struct)] object Value, [In] bool Copy);
+        [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
+        void AddItemByVal([In, MarshalAs(UnmanagedType.Interface)] ITcNvp pNvp);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12)][return: MarshalAs(UnmanagedType.Interface)]
+        ITcNvp LookupItemByName([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        [DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
+        void Import([In, MarshalAs(UnmanagedType.Interface)] TcNvpCollection pSrc, [In] bool @override = false, [In] bool byValue = false);
+        [DispId(14), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        object LookupValueByName([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)][return: MarshalAs(UnmanagedType.BStr)]
+        string LookupStrValueByName([In, MarshalAs(UnmanagedType.BStr)] string Name);
+    }
+
+    /// <summary>
+    /// Name is read-only while Value is writable, so renaming a pair means creating a new item
+    /// rather than editing one.
+    /// </summary>
+    [ComImport, Guid("00C6F174-D31E-D89E-C5F1-C4D4F362A644"), TypeLibType((short) 0x10c0)]
+    public interface ITcNvp
+    {
+        [DispId(1)]
+        string Name { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(2)]
+        object Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)][return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)][param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+        ITcNvp Clone();
+    }
+
+    [ComImport, TypeLibType((short) 0x10c0), Guid("9AB91D42-1837-97D0-1289-AAA2EAD22268")]
+    public interface ITcNamedConstantCollection : System.Collections.IEnumerable
+    {
+        /// <summary>
+        /// Same DISPID_NEWENUM mapping as the name/value pair collection, letting foreach enumerate
+        /// named constants through the marshaled IEnumVARIANT.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)][return: MarshalAs(UnmanagedType.Interface)]
+        TcNamedConstantCollection GetItemRange([In] int lBound, [In] int uBound);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        Array ToArray();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void AddItem([In, MarshalAs(UnmanagedType.Interface)] ITcNamedConstant pItem);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        void RemoveItemRange([In] int lBound, [In] int uBound);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+        void RemoveAll();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(7)][return: MarshalAs(UnmanagedType.Interface)]
+        TcNamedConstantCollection Clone();
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
+        void RemoveItem([In, MarshalAs(UnmanagedType.Interface)] ITcNamedConstant pItem);
+        [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetItem([In] int Index, [In, MarshalAs(UnmanagedType.Interface)] ITcNamedConstant pType);
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
+        string ToXmlString();
+        [DispId(11), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+        ITcNamedConstant CreateItem([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Value, [In] bool IsReplaceView = false);
+        [DispId(12), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+        ITcNamedConstant CreateItemFromXmlString([In, MarshalAs(UnmanagedType.BStr)] string pStr);
+    }
+}
