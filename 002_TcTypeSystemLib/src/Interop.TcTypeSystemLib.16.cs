@@ -352,6 +352,11 @@ namespace TcTypeSystemLib
     [ComSourceInterfaces("TcTypeSystemLib.ITcBufferEvents\0\0")]
     public class TcBufferClass : ITcBuffer, TcBuffer, ITcBufferEvents_Event
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnValueChanged(ITcBufferEvents_OnValueChangedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnValueChanged(ITcBufferEvents_OnValueChangedEventHandler value);
+
         #region Methods of ITcBuffer
 
         /// <summary>

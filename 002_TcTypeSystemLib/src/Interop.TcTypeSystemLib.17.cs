@@ -198,6 +198,12 @@ namespace TcTypeSystemLib
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("TcTypeSystemLib.ITcModuleClassManagerEvents\0\0"), Guid("44D5982F-1575-1D18-1E46-19A7E9823A98"), ClassInterface(ClassInterfaceType.None)]
     public class TcModuleManagerClass : ITcModuleClassManager, TcModuleManager, ITcModuleClassManagerEvents_Event
     {
+        public virtual extern event ITcModuleClassManagerEvents_OnReportLogEventHandler OnReportLog;
+        public virtual extern event ITcModuleClassManagerEvents_OnModuleAddedEventHandler OnModuleAdded;
+        public virtual extern event ITcModuleClassManagerEvents_OnModuleInstanceAddedEventHandler OnModuleInstanceAdded;
+        public virtual extern event ITcModuleClassManagerEvents_OnModuleRemovedEventHandler OnModuleRemoved;
+        public virtual extern event ITcModuleClassManagerEvents_OnModuleInstanceRemovedEventHandler OnModuleInstanceRemoved;
+
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ImportModuleClassFromTmcFile([MarshalAs(UnmanagedType.BStr), In] string Path);
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

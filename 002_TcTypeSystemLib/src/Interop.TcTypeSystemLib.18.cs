@@ -102,6 +102,10 @@ namespace TcTypeSystemLib
     [ComSourceInterfaces("TcTypeSystemLib.ITcTypeSystemEvents\0\0")]
     public class TcTypeSystemClass : ITcTypeSystemEx, TcTypeSystem, ITcTypeSystemEvents_Event
     {
+        public virtual extern event ITcTypeSystemEvents_OnReportLogEventHandler OnReportLog;
+        public virtual extern event ITcTypeSystemEvents_OnTypeAddedEventHandler OnTypeAdded;
+        public virtual extern event ITcTypeSystemEvents_OnTypeRemovedEventHandler OnTypeRemoved;
+
         /// <summary>
         /// DispId values identify the methods to late-bound callers, so they must stay stable and
         /// unique within this class. Renumbering a method changes which COM member a late-bound

@@ -12,6 +12,11 @@ namespace TcTypeSystemLib {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class TcValueSetClass : ITcValueSet, TcValueSet, ITcBufferEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnValueChanged(ITcBufferEvents_OnValueChangedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnValueChanged(ITcBufferEvents_OnValueChangedEventHandler value);
+
         
         /// <summary>
         /// Bit-addressed read: BitOffset and BitSize count bits, not bytes, so the byte 3 of the
@@ -419,7 +424,7 @@ namespace TcTypeSystemLib {
     /// <summary>
     /// Konstanten tagTcValueAccessMode.
     /// </summary>
-    public enum tagTcValueAccessMode {
+    public enum TcValueAccessMode {
         
         /// <summary>
         /// READ and WRITE are bits; READ_WRITE is their OR (1 | 2 = 3).
@@ -661,7 +666,7 @@ namespace TcTypeSystemLib {
     /// <summary>
     /// Konstanten tagTcFileEntryEventFlags.
     /// </summary>
-    public enum tagTcFileEntryEventFlags {
+    public enum TcFileEntryEventFlags {
         
         /// <summary>
         /// Bit flags that may be combined with OR; 0 means none set.
@@ -681,7 +686,7 @@ namespace TcTypeSystemLib {
     /// <summary>
     /// Konstanten tagTcFileEntryType.
     /// </summary>
-    public enum tagTcFileEntryType {
+    public enum TcFileEntryType {
         
         TC_FILEENTRY_TYPE_UNDEFINED = 0,
         

@@ -16,6 +16,19 @@ namespace TcTypeSystemLib
     [ComSourceInterfaces("TcTypeSystemLib.ITcSymbolEvents\0\0")]
     public class TcSymbolClass : TcSymbol, ITcSymbol, ITcSymbolEvents_Event
     {
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnReportLog(ITcSymbolEvents_OnReportLogEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnReportLog(ITcSymbolEvents_OnReportLogEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBufferAttached(ITcSymbolEvents_OnBufferAttachedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBufferAttached(ITcSymbolEvents_OnBufferAttachedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBufferDetached(ITcSymbolEvents_OnBufferDetachedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBufferDetached(ITcSymbolEvents_OnBufferDetachedEventHandler value);
+
         
         // Überschreiben von TcSymbol
         [System.Runtime.InteropServices.DispIdAttribute(18)]
