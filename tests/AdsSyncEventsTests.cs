@@ -1,26 +1,31 @@
-using System;
-using System.Collections.Generic;
 using TcAdsDll;
 using Xunit;
 
 namespace Tests
 {
-    public class AdsSyncEventsTests
+    public class AdsSyncEventsTests : EventProviderRules<_ITcAdsSyncEvents_Event>
     {
-        private readonly FakeContainer container = new FakeContainer(typeof(_ITcAdsSyncEvents).GUID);
-        private readonly List<string> calls = new List<string>();
-
-        private void Handler(ref AmsAddr pAddr, int cbLength, ref AdsNotificationStream notes)
+        public AdsSyncEventsTests() : base(typeof(_ITcAdsSyncEvents).GUID)
         {
-            calls.Add(pAddr.port + "/" + cbLength + "/" + notes.nStamps);
         }
 
-        private void Fire()
+        protected override _ITcAdsSyncEvents_Event Create() => new _ITcAdsSyncEvents_EventProvider(container);
+
+        private _ITcAdsSyncEvents_DeviceNotificationEventHandler Notified(string tag) =>
+            Handler(tag, t => new _ITcAdsSyncEvents_DeviceNotificationEventHandler((ref AmsAddr a, int n, ref AdsNotificationStream s) => calls.Add(t)));
+
+        protected override void Add(_ITcAdsSyncEvents_Event provider, string tag) => provider.add_DeviceNotification(Notified(tag));
+
+        protected override void Remove(_ITcAdsSyncEvents_Event provider, string tag) => provider.remove_DeviceNotification(Notified(tag));
+
+        protected override void FireFirst() => Fire(0, 0);
+
+        private void Fire(ushort port, int stamps)
         {
             container.Point.Fire<_ITcAdsSyncEvents>(sink =>
             {
-                AmsAddr addr = new AmsAddr { port = 851 };
-                AdsNotificationStream notes = new AdsNotificationStream { nStamps = 2 };
+                AmsAddr addr = new AmsAddr { port = port };
+                AdsNotificationStream notes = new AdsNotificationStream { nStamps = stamps };
                 sink.DeviceNotification(ref addr, 40, ref notes);
             });
         }
@@ -28,52 +33,13 @@ namespace Tests
         [Fact]
         public void AddedHandlerReceivesTheFiredNotification()
         {
-            using (var provider = new _ITcAdsSyncEvents_EventProvider(container))
+            var provider = new _ITcAdsSyncEvents_EventProvider(container);
+            using (provider)
             {
-                provider.add_DeviceNotification(Handler);
-                Fire();
+                provider.add_DeviceNotification((ref AmsAddr a, int n, ref AdsNotificationStream s) => calls.Add(a.port + "/" + n + "/" + s.nStamps));
+                Fire(851, 2);
                 Assert.Equal(new[] { "851/40/2" }, calls);
             }
-        }
-
-        [Fact]
-        public void RemoveUnadvisesOnlyTheFirstMatchingSink()
-        {
-            using (var provider = new _ITcAdsSyncEvents_EventProvider(container))
-            {
-                provider.add_DeviceNotification(Handler);
-                provider.add_DeviceNotification(Handler);
-                provider.remove_DeviceNotification(Handler);
-                Assert.Equal(new[] { 1 }, container.Point.Unadvised);
-                Fire();
-                Assert.Single(calls);
-            }
-        }
-
-        [Fact]
-        public void LastRemoveReleasesTheConnectionPointAndTheNextAddLooksItUpAgain()
-        {
-            using (var provider = new _ITcAdsSyncEvents_EventProvider(container))
-            {
-                provider.add_DeviceNotification(Handler);
-                FakeConnectionPoint first = container.Point;
-                provider.remove_DeviceNotification(Handler);
-                Assert.Equal(0, first.References);
-                provider.add_DeviceNotification(Handler);
-                Assert.Equal(2, container.Lookups);
-                Assert.NotSame(first, container.Point);
-            }
-        }
-
-        [Fact]
-        public void DisposeUnadvisesEverySink()
-        {
-            var provider = new _ITcAdsSyncEvents_EventProvider(container);
-            provider.add_DeviceNotification(Handler);
-            provider.add_DeviceNotification((ref AmsAddr a, int n, ref AdsNotificationStream s) => { });
-            provider.Dispose();
-            Assert.Empty(container.Point.Sinks);
-            Assert.Equal(0, container.Point.References);
         }
     }
 }

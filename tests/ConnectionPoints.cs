@@ -10,7 +10,7 @@ namespace Tests
     /// </summary>
     public sealed class FakeConnectionPoint : IConnectionPoint
     {
-        public readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
+        public readonly SortedDictionary<int, object> Sinks = new SortedDictionary<int, object>();
         public readonly List<int> Unadvised = new List<int>();
         private int lastCookie;
 
@@ -52,7 +52,8 @@ namespace Tests
 
     /// <summary>
     /// Stand-in for a coclass's connection point container. Each lookup of its one IID hands out a
-    /// new connection point as an RCW, as the runtime does; any other IID is refused.
+    /// new connection point as an RCW, as the runtime does; any other IID, or any IID while Refuse
+    /// is set, is refused.
     /// </summary>
     public sealed class FakeContainer : IConnectionPointContainer
     {
@@ -60,6 +61,7 @@ namespace Tests
         public FakeConnectionPoint Point;
         public IConnectionPoint Handed;
         public int Lookups;
+        public bool Refuse;
 
         public FakeContainer(Guid iid)
         {
@@ -69,7 +71,7 @@ namespace Tests
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             Lookups++;
-            if (riid != iid)
+            if (Refuse || riid != iid)
             {
                 throw new COMException("no connection point", unchecked((int)0x80040200));
             }
