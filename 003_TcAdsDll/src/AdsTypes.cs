@@ -137,15 +137,16 @@ namespace TcAdsDll {
         public int nStamps;
     }
 
+    /// <summary>
+    /// The state of an ADS device, as ReadState reports it.
+    /// </summary>
     public enum adsState {
-        ADSSTATE_INVALID = 0,
         ADSSTATE_RUN = 5,
-        ADSSTATE_STOP = 6,
     }
 
+    /// <summary>
+    /// How a device notification is sent; the runtime gives its values.
+    /// </summary>
     public enum ADSTRANSMODE {
-        ADSTRANS_NOTRANS = 0,
-        ADSTRANS_SERVERCYCLE = 3,
-        ADSTRANS_SERVERONCHA = 4,
     }
 }

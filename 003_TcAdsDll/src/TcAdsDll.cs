@@ -138,15 +138,16 @@ namespace TcAdsDll {
                     ref AmsAddr pAddr, [System.Runtime.InteropServices.In()] int invokeId, [System.Runtime.InteropServices.In()] int nResult);
         
         /// <summary>
-        /// pData is marked both In and Out but is a raw pointer, so only the pointer value crosses
-        /// the boundary. The memory it points to must stay valid and hold at least cbLen bytes for
-        /// as long as the call runs.
+        /// pData is a raw pointer, so only the pointer value crosses the boundary; it is In only,
+        /// since an Out by-value pointer has nothing to copy back (and Mono cannot build a COM
+        /// callable wrapper for one). The memory it points to must stay valid and hold at least
+        /// cbLen bytes for as long as the call runs.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ReadStateRes(
                     [System.Runtime.InteropServices.In()]
                     [System.Runtime.InteropServices.ComAliasName("TcAdsDll.PAmsAddr")]
-                    ref AmsAddr pAddr, [System.Runtime.InteropServices.In()] int invokeId, [System.Runtime.InteropServices.In()] int nResult, [System.Runtime.InteropServices.In()] int adsState, [System.Runtime.InteropServices.In()] int deviceState, [System.Runtime.InteropServices.In()] int cbLen, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] System.IntPtr pData);
+                    ref AmsAddr pAddr, [System.Runtime.InteropServices.In()] int invokeId, [System.Runtime.InteropServices.In()] int nResult, [System.Runtime.InteropServices.In()] int adsState, [System.Runtime.InteropServices.In()] int deviceState, [System.Runtime.InteropServices.In()] int cbLen, [System.Runtime.InteropServices.In()] System.IntPtr pData);
         
         /// <summary>
         /// sName is marshalled as a BSTR, so the runtime allocates and frees the native string
@@ -362,7 +363,7 @@ namespace TcAdsDll {
                     [System.Runtime.InteropServices.In()]
                     int indexGroup, [System.Runtime.InteropServices.In()]
                     int indexOffset, [System.Runtime.InteropServices.In()]
-                    int cbLen, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()]
+                    int cbLen, [System.Runtime.InteropServices.In()]
                     System.IntPtr pData);
         
         /// <summary>
@@ -374,7 +375,7 @@ namespace TcAdsDll {
                     [System.Runtime.InteropServices.In()]
                     int indexGroup, [System.Runtime.InteropServices.In()]
                     int indexOffset, [System.Runtime.InteropServices.In()]
-                    int cbLen, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()]
+                    int cbLen, [System.Runtime.InteropServices.In()]
                     System.IntPtr pData);
         
         /// <summary>
@@ -386,7 +387,7 @@ namespace TcAdsDll {
                     [System.Runtime.InteropServices.In()]
                     int indexGroup, [System.Runtime.InteropServices.In()]
                     int indexOffset, [System.Runtime.InteropServices.In()]
-                    int cbRdLen, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()]
+                    int cbRdLen, [System.Runtime.InteropServices.In()]
                     System.IntPtr pRdData, [System.Runtime.InteropServices.In()]
                     int cbWrLen, [System.Runtime.InteropServices.In()]
                     System.IntPtr pWrData);
