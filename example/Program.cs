@@ -61,11 +61,15 @@ namespace Example
         }
     }
 
-    /// <summary>The server's handlers: a few bytes kept per index group and offset.</summary>
+    /// <summary>
+    /// The server's handlers: a few bytes kept per index group and offset, and a notification
+    /// sent to whoever asked for one on a place when it is written.
+    /// </summary>
     public sealed class MemoryDevice : ITcAdsSync2, ITcAdsAsync2
     {
         public ITcAdsAsyncRes2 Replies;
         private readonly Dictionary<long, byte[]> memory = new Dictionary<long, byte[]>();
+        private readonly List<(int indexGroup, int indexOffset, int hUser)> notifications = new List<(int, int, int)>();
 
         private byte[] At(int indexGroup, int indexOffset, int cbLen)
         {
@@ -78,8 +82,19 @@ namespace Example
             return bytes;
         }
 
-        public void Write(int indexGroup, int indexOffset, int cbLen, IntPtr pData) =>
+        public void Write(int indexGroup, int indexOffset, int cbLen, IntPtr pData)
+        {
             Marshal.Copy(pData, At(indexGroup, indexOffset, cbLen), 0, cbLen);
+            for (int hNote = 0; hNote < notifications.Count; hNote++)
+            {
+                if (notifications[hNote].indexGroup == indexGroup && notifications[hNote].indexOffset == indexOffset)
+                {
+                    AmsAddr unknown = new AmsAddr();
+                    AdsNotificationHeader2 note = new AdsNotificationHeader2 { hNotification = hNote, cbSampleSize = cbLen };
+                    Replies.AdsSyncNotificationRes(ref unknown, ref note, (uint)notifications[hNote].hUser);
+                }
+            }
+        }
 
         public void Read(int indexGroup, int indexOffset, int cbLen, IntPtr pData) =>
             Marshal.Copy(At(indexGroup, indexOffset, cbLen), 0, pData, cbLen);
@@ -111,7 +126,11 @@ namespace Example
             pcbLen = 0;
         }
 
-        public int AddDeviceNotification(int indexGroup, int indexOffset, ref AdsNotificationAttrib pAttrib, int hUser) => throw new NotSupportedException();
+        public int AddDeviceNotification(int indexGroup, int indexOffset, ref AdsNotificationAttrib pAttrib, int hUser)
+        {
+            notifications.Add((indexGroup, indexOffset, hUser));
+            return notifications.Count - 1;
+        }
 
         public void DelDeviceNotification(int hNote) => throw new NotSupportedException();
 
@@ -170,6 +189,7 @@ namespace Example
 
         public void DeviceNotificationRes(ref AmsAddr pAddr, int invokeId, int cbLength, ref AdsNotificationStream notes) { }
 
-        public void AdsSyncNotificationRes(ref AmsAddr pAddr, ref AdsNotificationHeader2 pNote, uint hUser) { }
+        public void AdsSyncNotificationRes(ref AmsAddr pAddr, ref AdsNotificationHeader2 pNote, uint hUser) =>
+            output.WriteLine($"notification {pNote.hNotification} for {hUser} from port {pAddr.port}: {pNote.cbSampleSize} bytes");
     }
 }

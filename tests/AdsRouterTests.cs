@@ -79,6 +79,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ADeviceNotificationReachesTheClientThatAskedForIt()
+        {
+            int port = Serve(new MemoryDevice());
+            StringWriter asker = new StringWriter(), other = new StringWriter();
+            Connect(port, other, out ITcAdsSync2 otherSync, out _);
+            Connect(port, asker, out ITcAdsSync2 sync, out _);
+            AdsNotificationAttrib attrib = new AdsNotificationAttrib { cbLenData = 4 };
+            int hNote = sync.AddDeviceNotification(0x4020, 8, ref attrib, 99);
+            IntPtr buffer = Marshal.AllocHGlobal(4);
+            otherSync.Write(0x4020, 8, 4, buffer);
+            Marshal.FreeHGlobal(buffer);
+            Assert.Equal($"notification {hNote} for 99 from port {port}: 4 bytes", asker.ToString().Trim());
+            Assert.Empty(other.ToString());
+        }
+
+        [Fact]
         public void ConnectToAPortWithNoServerFails()
         {
             var e = Assert.Throws<COMException>(() => Connect(899, TextWriter.Null, out _, out _));
