@@ -110,10 +110,12 @@ namespace AdsRouter
             ConnectAs(srvPort, pSrvSync, pSrvAsync, ref ppRes, nBuffer, nQueueSize);
         }
 
-        /// <summary>The client that pAddr names, and the address of this server as it sees it.</summary>
-        private ITcAdsAsyncRes2 Asker(AmsAddr pAddr, out AmsAddr from)
+        /// <summary>The reply sink of the client that pAddr names.</summary>
+        private ITcAdsAsyncRes2 Asker(AmsAddr pAddr, out AmsAddr from) => SinkOf(Router.Client(pAddr.port), out from);
+
+        /// <summary>A client's reply sink, and the address of this server as that client sees it.</summary>
+        private ITcAdsAsyncRes2 SinkOf(RouterClient client, out AmsAddr from)
         {
-            RouterClient client = Router.Client(pAddr.port);
             from = new AmsAddr { netId = client.ServerNetId, port = (ushort)Port };
             return client.Sink;
         }
@@ -159,8 +161,7 @@ namespace AdsRouter
                     throw new COMException("no client for notification " + pNote.hNotification, Router.Refused);
                 }
             }
-            AmsAddr from = new AmsAddr { netId = client.ServerNetId, port = (ushort)Port };
-            client.Sink.AdsSyncNotificationRes(ref from, ref pNote, hUser);
+            SinkOf(client, out AmsAddr from).AdsSyncNotificationRes(ref from, ref pNote, hUser);
         }
     }
 
