@@ -8,6 +8,7 @@ namespace AdsRouter
     using System;
     using System.Collections;
     using System.Collections.Generic;
+    using System.IO;
     using System.Reflection;
     using System.Runtime.InteropServices;
     using TcAdsDll;
@@ -21,6 +22,9 @@ namespace AdsRouter
         private static readonly Dictionary<int, RouterServer> servers = new Dictionary<int, RouterServer>();
         private static readonly Dictionary<int, RouterClient> clients = new Dictionary<int, RouterClient>();
         private static int lastClientPort = 32768;
+
+        /// <summary>Where ReportLog of the router's clients and servers writes its messages.</summary>
+        public static TextWriter Log = Console.Error;
 
         /// <summary>
         /// Makes "new TcAdsClient()" and "new TcAdsServer()" create this router's client and server,
@@ -72,6 +76,9 @@ namespace AdsRouter
             }
         }
 
+        internal static void ReportLog(int messageType, string sSource, string sMessage) =>
+            Log.WriteLine("[" + messageType + "] " + sSource + ": " + sMessage);
+
         internal static RouterClient Client(int port)
         {
             lock (clients)
@@ -89,7 +96,7 @@ namespace AdsRouter
     /// What TcAdsServerClass stands for: ConnectAs takes a port for the server's own handlers,
     /// and the *Res answers go to the client whose address a request carried.
     /// </summary>
-    internal sealed class RouterServer : TcAdsDll.ITcAdsServer, ITcAdsServer2, ITcAdsAsyncRes2
+    internal sealed class RouterServer : TcAdsDll.ITcAdsServer, ITcAdsServer2, ITcAdsAsyncRes2, TCSYSTEMLib.ITcReportLog
     {
         internal ITcAdsSync2 Sync;
         internal ITcAdsAsync2 Async;
@@ -163,13 +170,16 @@ namespace AdsRouter
             }
             SinkOf(client, out AmsAddr from).AdsSyncNotificationRes(ref from, ref pNote, hUser);
         }
+
+        public void ReportLog(int messageType, string sSource, string sMessage) =>
+            Router.ReportLog(messageType, sSource, sMessage);
     }
 
     /// <summary>
     /// What TcAdsClientClass stands for: ConnectTo joins the server on a port, and every sync and
     /// async request then goes to that server, the async ones carrying this client's address.
     /// </summary>
-    internal sealed class RouterClient : TcAdsDll.ITcAdsClient, ITcAdsSync2, ITcAdsAsync2
+    internal sealed class RouterClient : TcAdsDll.ITcAdsClient, ITcAdsSync2, ITcAdsAsync2, TCSYSTEMLib.ITcReportLog
     {
         internal ITcAdsAsyncRes2 Sink;
         internal AmsNetId ServerNetId;
@@ -257,5 +267,8 @@ namespace AdsRouter
 
         public void DeviceNotification(ref AmsAddr pAddr, int invokeId, int cbLength, ref AdsNotificationStream notes) =>
             Server.Async.DeviceNotification(ref address, invokeId, cbLength, ref notes);
+
+        public void ReportLog(int messageType, string sSource, string sMessage) =>
+            Router.ReportLog(messageType, sSource, sMessage);
     }
 }

@@ -100,5 +100,23 @@ namespace Tests
             var e = Assert.Throws<COMException>(() => Connect(899, TextWriter.Null, out _, out _));
             Assert.Equal(Router.Refused, e.ErrorCode);
         }
+
+        [Fact]
+        public void ReportLogOfTheClientAndTheServerReachesTheRoutersLog()
+        {
+            StringWriter log = new StringWriter();
+            TextWriter before = Router.Log;
+            Router.Log = log;
+            try
+            {
+                ((TCSYSTEMLib.ITcReportLog)new TcAdsClient()).ReportLog(1, "client", "hello");
+                ((TCSYSTEMLib.ITcReportLog)new TcAdsServer()).ReportLog(2, "server", "bye");
+            }
+            finally
+            {
+                Router.Log = before;
+            }
+            Assert.Equal("[1] client: hello" + Environment.NewLine + "[2] server: bye" + Environment.NewLine, log.ToString());
+        }
     }
 }
