@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Threading;
 using Xunit;
 
 namespace Tests
@@ -109,6 +110,23 @@ namespace Tests
             ((IDisposable)provider).Dispose();
             Assert.Equal(new[] { 1, 2 }, container.Point.Unadvised);
             Assert.Equal(0, container.Point.References);
+        }
+
+        [Fact]
+        public void AProviderNeverDisposedUnadvisesEverySinkWhenCollected()
+        {
+            // The provider lives only on a thread that has ended, so nothing holds it.
+            var thread = new Thread(() =>
+            {
+                TEvents provider = Create();
+                Add(provider, "a");
+                Add(provider, "b");
+            });
+            thread.Start();
+            thread.Join();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(new[] { 1, 2 }, container.Point.Unadvised);
         }
 
         [Fact]

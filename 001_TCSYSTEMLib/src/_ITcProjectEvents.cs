@@ -24,7 +24,7 @@ namespace TCSYSTEMLib
         /// <summary>
         /// Releases the connection point if one was looked up.
         /// </summary>
-        private void Finalize()
+        ~_ITcProjectEvents_EventProvider()
         {
             if (this.m_ConnectionPoint != null)
             {

@@ -30,7 +30,7 @@ namespace TCSYSTEMLib
 
         public void Dispose()
         {
-            this.Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -316,7 +316,7 @@ namespace TcTypeSystemLib {
             m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -748,7 +748,7 @@ namespace TcTypeSystemLib {
             m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
         }
         public void Dispose() {
-            this.Finalize();
+            GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

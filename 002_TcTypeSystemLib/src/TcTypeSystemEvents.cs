@@ -93,7 +93,7 @@ namespace TcTypeSystemLib
 
     internal sealed partial class ITcTypeSystemEvents_EventProvider
     {
-        private void Finalize()
+        ~ITcTypeSystemEvents_EventProvider()
         {
             lock (this)
             {
@@ -104,7 +104,7 @@ namespace TcTypeSystemLib
 
     internal sealed partial class ITcModuleClassManagerEvents_EventProvider
     {
-        private void Finalize()
+        ~ITcModuleClassManagerEvents_EventProvider()
         {
             lock (this)
             {
@@ -115,7 +115,7 @@ namespace TcTypeSystemLib
 
     internal sealed partial class ITcSymbolEvents_EventProvider
     {
-        private void Finalize()
+        ~ITcSymbolEvents_EventProvider()
         {
             lock (this)
             {
@@ -126,7 +126,7 @@ namespace TcTypeSystemLib
 
     internal sealed partial class ITcBufferEvents_EventProvider
     {
-        private void Finalize()
+        ~ITcBufferEvents_EventProvider()
         {
             lock (this)
             {

@@ -329,7 +329,7 @@ namespace TcTypeSystemLib
 
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Suppressing finalization after the explicit call keeps the runtime from running it a
 			// second time on this instance.
 			GC.SuppressFinalize(this);
@@ -486,7 +486,7 @@ namespace TcTypeSystemLib
 
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 
