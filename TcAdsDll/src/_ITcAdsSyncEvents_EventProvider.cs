@@ -20,7 +20,7 @@ namespace TcAdsDll
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-            Guid tmpIID = new Guid(new byte[] { 0xfe, 0x5e, 0x3e, 7, 0x84, 0x16, 0x87, 70, 0xbd, 0x1c, 0x6b, 12, 0x45, 0xc7, 0xb7, 220 });
+            Guid tmpIID = typeof(_ITcAdsSyncEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
@@ -38,13 +38,10 @@ namespace TcAdsDll
                     Init();
                 }
 
-                _ITcAdsSyncEvents_SinkHelper eventSink;
-                eventSink = new _ITcAdsSyncEvents_SinkHelper();
-                int cookieInt;
+                _ITcAdsSyncEvents_SinkHelper eventSink = new _ITcAdsSyncEvents_SinkHelper();
                 // Every add advises a new sink, so one handler added twice gets two connections;
                 // the cookie is kept for Unadvise.
-                m_ConnectionPoint.Advise(eventSink, out cookieInt);
-                eventSink.m_dwCookie = cookieInt;
+                m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
                 eventSink.m_DeviceNotificationDelegate = handler;
                 m_aEventSinkHelpers.Add(eventSink);
             }
@@ -60,10 +57,9 @@ namespace TcAdsDll
                 {
                     for (int index = 0; index < m_aEventSinkHelpers.Count; index++)
                     {
-                        _ITcAdsSyncEvents_SinkHelper eventSink;
-                        eventSink = (_ITcAdsSyncEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        _ITcAdsSyncEvents_SinkHelper eventSink = (_ITcAdsSyncEvents_SinkHelper)m_aEventSinkHelpers[index];
                         // Only the first matching sink is removed per call.
-                        if ((eventSink.m_DeviceNotificationDelegate != null) && (eventSink.m_DeviceNotificationDelegate.Equals(handler) == true))
+                        if (eventSink.m_DeviceNotificationDelegate != null && eventSink.m_DeviceNotificationDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
