@@ -11,6 +11,6 @@ namespace TCSYSTEMLib
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ITcAdsServer2 : ITcAdsServer
     {
-        void ConnectAs([In] int srvPort, [In, MarshalAs(UnmanagedType.Interface)] ITcAdsSync pSrvSync, [In, MarshalAs(UnmanagedType.Interface)] ITcAdsAsync pSrvAsync, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ITcAdsAsyncRes ppRes, [In, MarshalAs(UnmanagedType.Struct), Optional] object nBuffer, [In, MarshalAs(UnmanagedType.Struct), Optional] object nQueueSize);
+        void ConnectAs([In] int srvPort, [In, MarshalAs(UnmanagedType.Interface)] ITcAdsSync2 pSrvSync, [In, MarshalAs(UnmanagedType.Interface)] ITcAdsAsync2 pSrvAsync, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ITcAdsAsyncRes2 ppRes, [In, MarshalAs(UnmanagedType.Struct), Optional] object nBuffer, [In, MarshalAs(UnmanagedType.Struct), Optional] object nQueueSize);
     }
 }

@@ -12,7 +12,7 @@ namespace TCSYSTEMLib
 	[Guid("A335A65B-A5A7-11D2-9F2C-00E01890498A")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
-	public class TcAdsClientClass : ITcAdsClient, TcAdsClient, ITcAdsAsync, ITcAdsSync, ITcReportLog
+	public class TcAdsClientClass : ITcAdsClient, TcAdsClient, ITcAdsAsync2, ITcAdsSync2, ITcReportLog
 	{
 
 
@@ -30,7 +30,7 @@ namespace TCSYSTEMLib
 		/// ppSrvAsync are filled in by the call.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public virtual extern void ConnectTo([In] ref AmsNetId srvNetId, [In] int srvPort, [In, MarshalAs(UnmanagedType.Interface)] ITcAdsAsyncRes pThis, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ITcAdsSync ppSrvSync, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ITcAdsAsync ppSrvAsync, [In, MarshalAs(UnmanagedType.Struct), Optional] object nBuffer, [In, MarshalAs(UnmanagedType.Struct), Optional] object nQueueSize);
+		public virtual extern void ConnectTo([In] ref AmsNetId srvNetId, [In] int srvPort, [In, MarshalAs(UnmanagedType.Interface)] ITcAdsAsyncRes2 pThis, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ITcAdsSync2 ppSrvSync, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ITcAdsAsync2 ppSrvAsync, [In, MarshalAs(UnmanagedType.Struct), Optional] object nBuffer, [In, MarshalAs(UnmanagedType.Struct), Optional] object nQueueSize);
 		/// <summary>
 		/// Asynchronous form: invokeId lets the caller match this request to its later reply.
 		/// </summary>

@@ -13,7 +13,7 @@ namespace TCSYSTEMLib
 	[TypeLibType (TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	[Guid ("A335A65E-A5A7-11D2-9F2C-00E01890498A")]
-	public class TcAdsServerClass : ITcAdsServer, TcAdsServer, ITcAdsServer2, ITcAdsAsyncRes, ITcReportLog
+	public class TcAdsServerClass : ITcAdsServer, TcAdsServer, ITcAdsServer2, ITcAdsAsyncRes2, ITcReportLog
 	{
 
 		// Methods
@@ -25,13 +25,13 @@ namespace TCSYSTEMLib
 		[MethodImpl (MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void AdsSyncNotificationRes([In] ref AmsAddr pAddr, [In] ref AdsNotificationHeader2 pNote, [In] uint hUser);
 		[MethodImpl (MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		public virtual extern void ConnectAs([In] int srvPort, [In, MarshalAs (UnmanagedType.Interface)] ITcAdsSync pSrvSync, [In, MarshalAs (UnmanagedType.Interface)] ITcAdsAsync pSrvAsync, [In, Out, MarshalAs (UnmanagedType.Interface)] ref ITcAdsAsyncRes ppRes, [In, MarshalAs (UnmanagedType.Struct), Optional] object nBuffer, [In, MarshalAs (UnmanagedType.Struct), Optional] object nQueueSize);
+		public virtual extern void ConnectAs([In] int srvPort, [In, MarshalAs (UnmanagedType.Interface)] ITcAdsSync2 pSrvSync, [In, MarshalAs (UnmanagedType.Interface)] ITcAdsAsync2 pSrvAsync, [In, Out, MarshalAs (UnmanagedType.Interface)] ref ITcAdsAsyncRes2 ppRes, [In, MarshalAs (UnmanagedType.Struct), Optional] object nBuffer, [In, MarshalAs (UnmanagedType.Struct), Optional] object nQueueSize);
 		/// <summary>
 		/// An explicit ITcAdsServer2 implementation with the same signature as the public
 		/// ConnectAs. A call through either one reaches the same COM slot for its own interface.
 		/// </summary>
 		[MethodImpl (MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		extern void ITcAdsServer2.ConnectAs ( [In] int srvPort, [In, MarshalAs (UnmanagedType.Interface)] ITcAdsSync pSrvSync, [In, MarshalAs (UnmanagedType.Interface)] ITcAdsAsync pSrvAsync, [In, Out, MarshalAs (UnmanagedType.Interface)] ref ITcAdsAsyncRes ppRes, [In, MarshalAs (UnmanagedType.Struct), Optional] object nBuffer, [In, MarshalAs (UnmanagedType.Struct), Optional] object nQueueSize );
+		extern void ITcAdsServer2.ConnectAs ( [In] int srvPort, [In, MarshalAs (UnmanagedType.Interface)] ITcAdsSync2 pSrvSync, [In, MarshalAs (UnmanagedType.Interface)] ITcAdsAsync2 pSrvAsync, [In, Out, MarshalAs (UnmanagedType.Interface)] ref ITcAdsAsyncRes2 ppRes, [In, MarshalAs (UnmanagedType.Struct), Optional] object nBuffer, [In, MarshalAs (UnmanagedType.Struct), Optional] object nQueueSize );
 		/// <summary>
 		/// nResult is the result code sent back to the requester; by the usual convention, 0 means
 		/// success.
