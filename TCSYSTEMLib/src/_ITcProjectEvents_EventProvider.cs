@@ -14,11 +14,11 @@ namespace TCSYSTEMLib
         private void Init()
         {
             IConnectionPoint point;
-            Guid gUID = new Guid(new byte[] { 0x85, 0x31, 0x59, 0x9c, 0x54, 0x9a, 210, 0x11, 0x9f, 0x22, 0, 0xe0, 0x18, 0x90, 0x49, 0x8a });
+            Guid iid = typeof(_ITcProjectEvents).GUID;
             // The lookup throws if the container exposes no connection point for this interface
             // ID, so Init stops before the sink list is created.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out point);
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
