@@ -39,27 +39,27 @@ namespace TcTypeSystemLib {
             {
                 // The handler is read into a local once, so a field cleared between the null check
                 // and the call cannot cause a null invocation.
-                ITcTypeSystemEvents_OnReportLogEventHandler _temp = m_OnReportLogDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, level, message);
+                ITcTypeSystemEvents_OnReportLogEventHandler handler = m_OnReportLogDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, level, message);
                     return;
                 }
             }
         }
         public void OnTypeAdded(TcTypeSystem sender, ITcType type) {
             {
-                ITcTypeSystemEvents_OnTypeAddedEventHandler _temp = m_OnTypeAddedDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, type);
+                ITcTypeSystemEvents_OnTypeAddedEventHandler handler = m_OnTypeAddedDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, type);
                     return;
                 }
             }
         }
         public void OnTypeRemoved(TcTypeSystem sender, string typeName) {
             {
-                ITcTypeSystemEvents_OnTypeRemovedEventHandler _temp = m_OnTypeRemovedDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, typeName);
+                ITcTypeSystemEvents_OnTypeRemovedEventHandler handler = m_OnTypeRemovedDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, typeName);
                     return;
                 }
             }
@@ -81,29 +81,8 @@ namespace TcTypeSystemLib {
         /// </summary>
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            // These 16 bytes make up the interface ID passed to FindConnectionPoint. Changing any
-            // byte makes the lookup ask for a different interface.
-            Guid gg = new Guid(new byte[] {
-                225,
-                199,
-                200,
-                251,
-                214,
-                173,
-                169,
-                114,
-                128,
-                252,
-                198,
-                179,
-                122,
-                122,
-                251,
-                177});
-            // FindConnectionPoint takes the ID by ref, so a copy is passed and gg itself is never
-            // handed out.
-            Guid tmpRef_gg = gg;
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpRef_gg, out pConnectionPoint);
+            Guid iid = typeof(ITcTypeSystemEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -119,16 +98,14 @@ namespace TcTypeSystemLib {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    ITcTypeSystemEvents_SinkHelper igd = new ITcTypeSystemEvents_SinkHelper();
-                    int dwCookie = 0;
+                    ITcTypeSystemEvents_SinkHelper eventSink = new ITcTypeSystemEvents_SinkHelper();
                     // Advise runs before the helper is recorded. If it throws, the list is
                     // unchanged and remove has nothing to find.
-                    m_ConnectionPoint.Advise(igd, out dwCookie);
-                    igd.m_dwCookie = dwCookie;
-                    igd.m_OnReportLogDelegate = value;
+                    m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
+                    eventSink.m_OnReportLogDelegate = value;
                     // Remove finds a subscription only through this list, so every advised helper
                     // must end up here.
-                    m_aEventSinkHelpers.Add(igd);
+                    m_aEventSinkHelpers.Add(eventSink);
                 }
                 finally {
                     if (lockTaken) {
@@ -147,16 +124,16 @@ namespace TcTypeSystemLib {
                         int nIndex = 0;
                         if (0 < aEventSinkHelpersSize) {
                             do {
-                                ITcTypeSystemEvents_SinkHelper igd = (ITcTypeSystemEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
+                                ITcTypeSystemEvents_SinkHelper eventSink = (ITcTypeSystemEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
                                 // Delegate Equals compares target and method, so a different
                                 // delegate instance for the same method and target still matches.
                                 // A null value never matches. Only the first match is removed, so
                                 // a handler added twice needs two removes.
-                                if (igd.m_OnReportLogDelegate != null && (igd.m_OnReportLogDelegate.Equals(value))) {
+                                if (eventSink.m_OnReportLogDelegate != null && (eventSink.m_OnReportLogDelegate.Equals(value))) {
                                     m_aEventSinkHelpers.RemoveAt(nIndex);
                                     // The helper leaves the list before Unadvise runs. If Unadvise
                                     // throws, the list no longer refers to it.
-                                    m_ConnectionPoint.Unadvise(igd.m_dwCookie);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                                     // The size was read before RemoveAt. With 3 helpers, 2 remain
                                     // and the connection is kept. With 1 helper, none remain and
                                     // the connection point is released below.
@@ -197,12 +174,10 @@ namespace TcTypeSystemLib {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    ITcTypeSystemEvents_SinkHelper igd = new ITcTypeSystemEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(igd, out dwCookie);
-                    igd.m_dwCookie = dwCookie;
-                    igd.m_OnTypeAddedDelegate = value;
-                    m_aEventSinkHelpers.Add(igd);
+                    ITcTypeSystemEvents_SinkHelper eventSink = new ITcTypeSystemEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
+                    eventSink.m_OnTypeAddedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
                 }
                 finally {
                     if (lockTaken) {
@@ -219,12 +194,12 @@ namespace TcTypeSystemLib {
                         int nIndex = 0;
                         if (0 < aEventSinkHelpersSize) {
                             do {
-                                ITcTypeSystemEvents_SinkHelper igd = (ITcTypeSystemEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
+                                ITcTypeSystemEvents_SinkHelper eventSink = (ITcTypeSystemEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
                                 // Only helpers created for OnTypeAdded can match here, because the
                                 // other helpers have this field null.
-                                if (igd.m_OnTypeAddedDelegate != null && (igd.m_OnTypeAddedDelegate.Equals(value))) {
+                                if (eventSink.m_OnTypeAddedDelegate != null && (eventSink.m_OnTypeAddedDelegate.Equals(value))) {
                                     m_aEventSinkHelpers.RemoveAt(nIndex);
-                                    m_ConnectionPoint.Unadvise(igd.m_dwCookie);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                                     // The size was read before removal. A value above 1 means
                                     // other helpers, for any of the three events, are still
                                     // advised.
@@ -259,12 +234,10 @@ namespace TcTypeSystemLib {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    ITcTypeSystemEvents_SinkHelper igd = new ITcTypeSystemEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(igd, out dwCookie);
-                    igd.m_dwCookie = dwCookie;
-                    igd.m_OnTypeRemovedDelegate = value;
-                    m_aEventSinkHelpers.Add(igd);
+                    ITcTypeSystemEvents_SinkHelper eventSink = new ITcTypeSystemEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
+                    eventSink.m_OnTypeRemovedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
                 }
                 finally {
                     if (lockTaken) {
@@ -281,10 +254,10 @@ namespace TcTypeSystemLib {
                         int nIndex = 0;
                         if (0 < aEventSinkHelpersSize) {
                             do {
-                                ITcTypeSystemEvents_SinkHelper igd = (ITcTypeSystemEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
-                                if (igd.m_OnTypeRemovedDelegate != null && (igd.m_OnTypeRemovedDelegate.Equals(value))) {
+                                ITcTypeSystemEvents_SinkHelper eventSink = (ITcTypeSystemEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
+                                if (eventSink.m_OnTypeRemovedDelegate != null && (eventSink.m_OnTypeRemovedDelegate.Equals(value))) {
                                     m_aEventSinkHelpers.RemoveAt(nIndex);
-                                    m_ConnectionPoint.Unadvise(igd.m_dwCookie);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                                     // The size was read before removal. Only the removal of the
                                     // very last helper releases the connection point.
                                     if (aEventSinkHelpersSize > 1) {
@@ -358,45 +331,45 @@ namespace TcTypeSystemLib {
             {
                 // The handler is read once into a local, so a concurrent change cannot null it
                 // after the check.
-                ITcModuleClassManagerEvents_OnReportLogEventHandler _temp = m_OnReportLogDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, level, message);
+                ITcModuleClassManagerEvents_OnReportLogEventHandler handler = m_OnReportLogDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, level, message);
                     return;
                 }
             }
         }
         public void OnModuleAdded(TcModuleManager sender, ITcModule module) {
             {
-                ITcModuleClassManagerEvents_OnModuleAddedEventHandler _temp = m_OnModuleAddedDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, module);
+                ITcModuleClassManagerEvents_OnModuleAddedEventHandler handler = m_OnModuleAddedDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, module);
                     return;
                 }
             }
         }
         public void OnModuleInstanceAdded(TcModuleManager sender, ITcModuleInst instance) {
             {
-                ITcModuleClassManagerEvents_OnModuleInstanceAddedEventHandler _temp = m_OnModuleInstanceAddedDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, instance);
+                ITcModuleClassManagerEvents_OnModuleInstanceAddedEventHandler handler = m_OnModuleInstanceAddedDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, instance);
                     return;
                 }
             }
         }
         public void OnModuleRemoved(TcModuleManager sender, string moduleName) {
             {
-                ITcModuleClassManagerEvents_OnModuleRemovedEventHandler _temp = m_OnModuleRemovedDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, moduleName);
+                ITcModuleClassManagerEvents_OnModuleRemovedEventHandler handler = m_OnModuleRemovedDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, moduleName);
                     return;
                 }
             }
         }
         public void OnModuleInstanceRemoved(TcModuleManager sender, string instanceName) {
             {
-                ITcModuleClassManagerEvents_OnModuleInstanceRemovedEventHandler _temp = m_OnModuleInstanceRemovedDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, instanceName);
+                ITcModuleClassManagerEvents_OnModuleInstanceRemovedEventHandler handler = m_OnModuleInstanceRemovedDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, instanceName);
                     return;
                 }
             }
@@ -418,28 +391,8 @@ namespace TcTypeSystemLib {
         /// </summary>
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            // These bytes form the interface ID given to FindConnectionPoint and must match the
-            // outgoing interface of the container.
-            Guid gg = new Guid(new byte[] {
-                23,
-                204,
-                116,
-                228,
-                170,
-                90,
-                68,
-                119,
-                25,
-                224,
-                254,
-                219,
-                17,
-                19,
-                242,
-                55});
-            // A copy is passed because FindConnectionPoint takes the ID by ref.
-            Guid tmpRef_gg = gg;
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpRef_gg, out pConnectionPoint);
+            Guid iid = typeof(ITcModuleClassManagerEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -451,14 +404,12 @@ namespace TcTypeSystemLib {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    ITcModuleClassManagerEvents_SinkHelper igd = new ITcModuleClassManagerEvents_SinkHelper();
-                    int dwCookie = 0;
+                    ITcModuleClassManagerEvents_SinkHelper eventSink = new ITcModuleClassManagerEvents_SinkHelper();
                     // Advise runs before the helper is added to the list. A throwing Advise leaves
                     // the list unchanged.
-                    m_ConnectionPoint.Advise(igd, out dwCookie);
-                    igd.m_dwCookie = dwCookie;
-                    igd.m_OnReportLogDelegate = value;
-                    m_aEventSinkHelpers.Add(igd);
+                    m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
+                    eventSink.m_OnReportLogDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
                 }
                 finally {
                     if (lockTaken) {
@@ -475,14 +426,14 @@ namespace TcTypeSystemLib {
                         int nIndex = 0;
                         if (0 < aEventSinkHelpersSize) {
                             do {
-                                ITcModuleClassManagerEvents_SinkHelper igd = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
+                                ITcModuleClassManagerEvents_SinkHelper eventSink = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
                                 // Delegate equality compares target and method. Only the first
                                 // equal handler is removed, and a null value matches nothing.
-                                if (igd.m_OnReportLogDelegate != null && (igd.m_OnReportLogDelegate.Equals(value))) {
+                                if (eventSink.m_OnReportLogDelegate != null && (eventSink.m_OnReportLogDelegate.Equals(value))) {
                                     m_aEventSinkHelpers.RemoveAt(nIndex);
                                     // The helper is removed from the list first, so a throwing
                                     // Unadvise does not leave it in the list.
-                                    m_ConnectionPoint.Unadvise(igd.m_dwCookie);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                                     // The count was taken before RemoveAt. Going from 5 to 4 keeps
                                     // the connection, and going from 1 to 0 releases it.
                                     if (aEventSinkHelpersSize > 1) {
@@ -520,12 +471,10 @@ namespace TcTypeSystemLib {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    ITcModuleClassManagerEvents_SinkHelper igd = new ITcModuleClassManagerEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(igd, out dwCookie);
-                    igd.m_dwCookie = dwCookie;
-                    igd.m_OnModuleAddedDelegate = value;
-                    m_aEventSinkHelpers.Add(igd);
+                    ITcModuleClassManagerEvents_SinkHelper eventSink = new ITcModuleClassManagerEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
+                    eventSink.m_OnModuleAddedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
                 }
                 finally {
                     if (lockTaken) {
@@ -542,10 +491,10 @@ namespace TcTypeSystemLib {
                         int nIndex = 0;
                         if (0 < aEventSinkHelpersSize) {
                             do {
-                                ITcModuleClassManagerEvents_SinkHelper igd = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
-                                if (igd.m_OnModuleAddedDelegate != null && (igd.m_OnModuleAddedDelegate.Equals(value))) {
+                                ITcModuleClassManagerEvents_SinkHelper eventSink = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
+                                if (eventSink.m_OnModuleAddedDelegate != null && (eventSink.m_OnModuleAddedDelegate.Equals(value))) {
                                     m_aEventSinkHelpers.RemoveAt(nIndex);
-                                    m_ConnectionPoint.Unadvise(igd.m_dwCookie);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                                     if (aEventSinkHelpersSize > 1) {
                                         break;
                                     }
@@ -577,12 +526,10 @@ namespace TcTypeSystemLib {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    ITcModuleClassManagerEvents_SinkHelper igd = new ITcModuleClassManagerEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(igd, out dwCookie);
-                    igd.m_dwCookie = dwCookie;
-                    igd.m_OnModuleInstanceAddedDelegate = value;
-                    m_aEventSinkHelpers.Add(igd);
+                    ITcModuleClassManagerEvents_SinkHelper eventSink = new ITcModuleClassManagerEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
+                    eventSink.m_OnModuleInstanceAddedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
                 }
                 finally {
                     if (lockTaken) {
@@ -599,10 +546,10 @@ namespace TcTypeSystemLib {
                         int nIndex = 0;
                         if (0 < aEventSinkHelpersSize) {
                             do {
-                                ITcModuleClassManagerEvents_SinkHelper igd = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
-                                if (igd.m_OnModuleInstanceAddedDelegate != null && (igd.m_OnModuleInstanceAddedDelegate.Equals(value))) {
+                                ITcModuleClassManagerEvents_SinkHelper eventSink = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
+                                if (eventSink.m_OnModuleInstanceAddedDelegate != null && (eventSink.m_OnModuleInstanceAddedDelegate.Equals(value))) {
                                     m_aEventSinkHelpers.RemoveAt(nIndex);
-                                    m_ConnectionPoint.Unadvise(igd.m_dwCookie);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                                     if (aEventSinkHelpersSize > 1) {
                                         break;
                                     }
@@ -634,12 +581,10 @@ namespace TcTypeSystemLib {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    ITcModuleClassManagerEvents_SinkHelper igd = new ITcModuleClassManagerEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(igd, out dwCookie);
-                    igd.m_dwCookie = dwCookie;
-                    igd.m_OnModuleRemovedDelegate = value;
-                    m_aEventSinkHelpers.Add(igd);
+                    ITcModuleClassManagerEvents_SinkHelper eventSink = new ITcModuleClassManagerEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
+                    eventSink.m_OnModuleRemovedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
                 }
                 finally {
                     if (lockTaken) {
@@ -656,10 +601,10 @@ namespace TcTypeSystemLib {
                         int nIndex = 0;
                         if (0 < aEventSinkHelpersSize) {
                             do {
-                                ITcModuleClassManagerEvents_SinkHelper igd = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
-                                if (igd.m_OnModuleRemovedDelegate != null && (igd.m_OnModuleRemovedDelegate.Equals(value))) {
+                                ITcModuleClassManagerEvents_SinkHelper eventSink = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
+                                if (eventSink.m_OnModuleRemovedDelegate != null && (eventSink.m_OnModuleRemovedDelegate.Equals(value))) {
                                     m_aEventSinkHelpers.RemoveAt(nIndex);
-                                    m_ConnectionPoint.Unadvise(igd.m_dwCookie);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                                     if (aEventSinkHelpersSize > 1) {
                                         break;
                                     }
@@ -691,12 +636,10 @@ namespace TcTypeSystemLib {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    ITcModuleClassManagerEvents_SinkHelper igd = new ITcModuleClassManagerEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(igd, out dwCookie);
-                    igd.m_dwCookie = dwCookie;
-                    igd.m_OnModuleInstanceRemovedDelegate = value;
-                    m_aEventSinkHelpers.Add(igd);
+                    ITcModuleClassManagerEvents_SinkHelper eventSink = new ITcModuleClassManagerEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(eventSink, out eventSink.m_dwCookie);
+                    eventSink.m_OnModuleInstanceRemovedDelegate = value;
+                    m_aEventSinkHelpers.Add(eventSink);
                 }
                 finally {
                     if (lockTaken) {
@@ -713,10 +656,10 @@ namespace TcTypeSystemLib {
                         int nIndex = 0;
                         if (0 < aEventSinkHelpersSize) {
                             do {
-                                ITcModuleClassManagerEvents_SinkHelper igd = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
-                                if (igd.m_OnModuleInstanceRemovedDelegate != null && (igd.m_OnModuleInstanceRemovedDelegate.Equals(value))) {
+                                ITcModuleClassManagerEvents_SinkHelper eventSink = (ITcModuleClassManagerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
+                                if (eventSink.m_OnModuleInstanceRemovedDelegate != null && (eventSink.m_OnModuleInstanceRemovedDelegate.Equals(value))) {
                                     m_aEventSinkHelpers.RemoveAt(nIndex);
-                                    m_ConnectionPoint.Unadvise(igd.m_dwCookie);
+                                    m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                                     // The count was read before removal. The shared connection
                                     // point is released only when no helper for any of the five
                                     // events remains.
@@ -785,9 +728,9 @@ namespace TcTypeSystemLib {
             {
                 // The handler is read once into a local so it cannot become null between the check
                 // and the call.
-                ITcSymbolEvents_OnReportLogEventHandler _temp = m_OnReportLogDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, level, message);
+                ITcSymbolEvents_OnReportLogEventHandler handler = m_OnReportLogDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, level, message);
                     return;
                 }
             }
@@ -797,9 +740,9 @@ namespace TcTypeSystemLib {
         /// </summary>
         public void OnBufferAttached(TcSymbol sender, int index, TcTypedBuffer buffer) {
             {
-                ITcSymbolEvents_OnBufferAttachedEventHandler _temp = m_OnBufferAttachedDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, index, buffer);
+                ITcSymbolEvents_OnBufferAttachedEventHandler handler = m_OnBufferAttachedDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, index, buffer);
                     return;
                 }
             }
@@ -809,9 +752,9 @@ namespace TcTypeSystemLib {
         /// </summary>
         public void OnBufferDetached(TcSymbol sender, int index, TcTypedBuffer buffer) {
             {
-                ITcSymbolEvents_OnBufferDetachedEventHandler _temp = m_OnBufferDetachedDelegate;
-                if (_temp != null) {
-                    _temp.Invoke(sender, index, buffer);
+                ITcSymbolEvents_OnBufferDetachedEventHandler handler = m_OnBufferDetachedDelegate;
+                if (handler != null) {
+                    handler.Invoke(sender, index, buffer);
                     return;
                 }
             }

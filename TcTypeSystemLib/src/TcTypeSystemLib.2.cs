@@ -20,17 +20,11 @@ namespace TcTypeSystemLib
 		private void Init()
 		{
 			IConnectionPoint pCP = null;
-			// The Guid(byte[]) constructor takes its 16 bytes in the structure's field layout, not
-			// in the order of the textual GUID form, so the array cannot be compared byte for byte
-			// with a GUID string.
-			Guid sourceIID = new Guid(
-									new byte[] {
-									0x43, 0x26, 0xc7, 0xad, 0xbf, 0x73, 0x56, 0x22, 0x45, 0xad, 0x93, 0x6d, 0xde, 0xf0, 0x56, 0x70
-									});
+			Guid sourceIID = typeof(ITcSymbolEvents).GUID;
 			// A failing HRESULT surfaces here as an exception. m_ConnectionPoint then stays null
 			// and the list is not created, so the next add tries Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref sourceIID, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			// A fresh list is built on every Init, which only runs on the first add or after the
 			// last sink was removed, so no sink from an earlier connection survives.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -58,16 +52,13 @@ namespace TcTypeSystemLib
 					// The connection point is not valid so initialize it.
 					Init();
 				}
-				int dwCookie;
-
 				// Create an event sink for this connection point.
 				oEventSink = new ITcSymbolEvents_SinkHelper();
 				// Every subscription gets its own sink and cookie, even for the same delegate.
 				// Adding one handler twice therefore advises twice and needs two removes. If
-				// Advise throws, the sink is never listed.
-				m_ConnectionPoint.Advise(oEventSink, out dwCookie);
-				// The cookie is kept so the remove path can Unadvise exactly this sink.
-				oEventSink.m_dwCookie = dwCookie;
+				// Advise throws, the sink is never listed. The cookie is kept so the remove path
+				// can Unadvise exactly this sink.
+				m_ConnectionPoint.Advise(oEventSink, out oEventSink.m_dwCookie);
 				// The delegate is set only after Advise, so a notification arriving in between
 				// finds a null delegate field.
 				oEventSink.m_OnReportLogDelegate = value;
@@ -161,12 +152,9 @@ namespace TcTypeSystemLib
 					// The connection point is not valid so initialize it.
 					Init();
 				}
-				int dwCookie;
-
 				// Create an event sink for this connection point.
 				oEventSink = new ITcSymbolEvents_SinkHelper();
-				m_ConnectionPoint.Advise(oEventSink, out dwCookie);
-				oEventSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(oEventSink, out oEventSink.m_dwCookie);
 				oEventSink.m_OnBufferAttachedDelegate = value;
 
 				// Add the new event sink to the list of event sinks.
@@ -249,12 +237,9 @@ namespace TcTypeSystemLib
 					// The connection point is not valid so initialize it.
 					Init();
 				}
-				int dwCookie;
-
 				// Create an event sink for this connection point.
 				oEventSink = new ITcSymbolEvents_SinkHelper();
-				m_ConnectionPoint.Advise(oEventSink, out dwCookie);
-				oEventSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(oEventSink, out oEventSink.m_dwCookie);
 				oEventSink.m_OnBufferDetachedDelegate = value;
 
 				// Add the new event sink to the list of event sinks.
@@ -384,14 +369,9 @@ namespace TcTypeSystemLib
 		private void Init()
 		{
 			IConnectionPoint pCP = null;
-			// The bytes follow the Guid(byte[]) field layout. They select the connection point
-			// whose sinks receive ITcBufferEvents calls.
-			Guid sourceIID = new Guid(
-									new byte[] {
-									0xce, 0x1e, 0x1f, 0x31, 0x96, 0x58, 0x9f, 0x7f, 0x1f, 0xa2, 0xd8, 0xd6, 0x7, 0x93, 0xff, 0x9a
-									});
+			Guid sourceIID = typeof(ITcBufferEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref sourceIID, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			// A new list is created whenever the connection point is re-acquired, so stale sinks
 			// never carry over.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -409,12 +389,10 @@ namespace TcTypeSystemLib
 				{
 					Init();
 				}
-				int dwCookie;
 				oEventSink = new ITcBufferEvents_SinkHelper();
 				// If Advise throws, the sink is never added to the list and the lock is released
 				// in finally.
-				m_ConnectionPoint.Advise(oEventSink, out dwCookie);
-				oEventSink.m_dwCookie = dwCookie;
+				m_ConnectionPoint.Advise(oEventSink, out oEventSink.m_dwCookie);
 				// This follows Advise, which is why OnValueChanged checks the delegate for null.
 				oEventSink.m_OnValueChangedDelegate = value;
 				m_aEventSinkHelpers.Add(oEventSink);
