@@ -26,10 +26,10 @@ namespace TcTypeSystemLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
-        new Array GetElementData([In] long Idx);
+        Array GetElementData([In] long Idx);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
-        new void SetElementData([In] long Idx, [In] Array pData);
+        void SetElementData([In] long Idx, [In] Array pData);
 	}
 }

@@ -26,7 +26,6 @@ namespace TcTypeSystemLib
         /// numbers, so the id on the property and on each accessor must stay identical.
         /// </summary>
         [DispIdAttribute(1)]
-        [return: MarshalAsAttribute(UnmanagedType.Interface)]
         ITcGroupInfo GroupInfo
         {
             // InternalCall with MethodCodeType.Runtime means there is no managed body. The call is
