@@ -9,7 +9,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("28026E13-FB68-74BD-B435-A9C23A4DAFAF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcArrayDataPointer : ITcDataPointer
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -12,7 +12,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8A23B2E8-49B7-A7EE-9260-61FB48726F47")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcArrayInfo
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]

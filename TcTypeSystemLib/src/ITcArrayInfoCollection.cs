@@ -12,7 +12,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("96988A2E-2027-601B-4F97-A599A27D5983")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcArrayInfoCollection : System.Collections.IEnumerable
     {
         /// <summary>

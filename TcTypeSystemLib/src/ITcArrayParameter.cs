@@ -11,7 +11,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [Guid("DB5E6B9A-24D5-15E2-DEEC-5E3FCB380602")]
     [ComImport()]
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     public interface ITcArrayParameter : ITcParameter
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [Guid("8E5712DC-450D-2355-3F54-20EC986F9AE6")]
     [ComImport()]
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     public interface ITcBuffer
     {
         /// <summary>

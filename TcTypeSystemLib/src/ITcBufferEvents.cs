@@ -10,7 +10,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [Guid("311F1ECE-5896-7F9F-1FA2-D8D60793FF9A")]
     [ComImport()]
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     public interface ITcBufferEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

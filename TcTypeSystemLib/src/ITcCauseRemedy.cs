@@ -6,7 +6,7 @@ namespace TcTypeSystemLib
 
     [Guid("F009FB02-627F-474E-3464-C42EA8124088")]
     [ComImport()]
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     public interface ITcCauseRemedy
     {
         /// <summary>

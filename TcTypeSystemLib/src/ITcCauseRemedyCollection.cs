@@ -12,7 +12,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("8BF6A10D-D747-0FFA-67FD-6A0CA29F174E")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute((short) 4288)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcCauseRemedyCollection : IEnumerable
     {
 

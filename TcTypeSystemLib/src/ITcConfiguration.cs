@@ -7,7 +7,7 @@ namespace TcTypeSystemLib
 
     [ComImport]
     [Guid("ACB1E94E-0491-5020-8475-C6896DDC4ABB")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute((short) 4288)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcConfiguration
     {
         /// <summary>

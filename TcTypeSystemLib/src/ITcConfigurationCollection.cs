@@ -7,7 +7,7 @@ namespace TcTypeSystemLib
 
     [ComImport]
     [Guid("6EF9EDC9-E739-00A4-2BA8-BFBB19321604")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute((short) 4288)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcConfigurationCollection : IEnumerable
     {
         [DispId(1)]

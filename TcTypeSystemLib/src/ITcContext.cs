@@ -11,7 +11,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("0AF1D8D5-09EA-0CF3-951B-C024403484BF")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute((short) 4288)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcContext
     {
         [DispId(1)]

@@ -6,7 +6,7 @@ namespace TcTypeSystemLib
     using System.Collections;
 
     [ComImport]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute((short) 4288)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual), System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [Guid("481C1F7E-66BB-A3BA-770E-56FC635922EE")]
     public interface ITcContextCollection : IEnumerable
     {

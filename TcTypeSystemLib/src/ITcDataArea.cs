@@ -11,7 +11,7 @@ namespace TcTypeSystemLib
     /// Dispatchable flags, so the interface can be called through both the vtable and IDispatch.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x10c0)]
+    [TypeLibType(0x10c0)]
     [Guid("E7EF3D4A-9A8E-5C56-461A-76C41DA0B8C9")]
     public interface ITcDataArea : ITcAdsSymbol
     {

@@ -10,7 +10,7 @@ namespace TcTypeSystemLib
     /// members must not be moved.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x10c0)]
+    [TypeLibType(0x10c0)]
     [Guid("1D595744-8C5D-7922-8476-B63501D396F1")]
     public interface ITcDataAreaCollection : IEnumerable
     {

@@ -5,7 +5,7 @@ namespace TcTypeSystemLib
     /// type library exactly. Reordering, inserting or removing a member shifts the vtable slots and
     /// calls the wrong native method without any compile-time error.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(4288)]
     [System.Runtime.InteropServices.Guid("3DE38BC0-7BE4-CDBA-7985-04AD9824A981")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcDataAreaSymbol : ITcAdsSymbol

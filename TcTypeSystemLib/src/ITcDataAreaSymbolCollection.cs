@@ -4,7 +4,7 @@ namespace TcTypeSystemLib
     /// Managed view of the native symbol collection. As with the symbol interface, member order and
     /// DispIds mirror the native type library and must not change.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(4288)]
     [System.Runtime.InteropServices.Guid("DE3F70BB-E0F5-9522-DB68-F96F76C50287")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcDataAreaSymbolCollection : System.Collections.IEnumerable

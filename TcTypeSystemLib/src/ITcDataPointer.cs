@@ -6,7 +6,7 @@ namespace TcTypeSystemLib {
     /// <summary>The interface ITcDataPointer</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BA081207-578F-56F5-0F02-9EE2913B3145")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcDataPointer : ITcAdsSymbol {
         
         /// <summary>Dispatch identifier for the IsX64 property</summary>

@@ -6,7 +6,7 @@ namespace TcTypeSystemLib {
     /// <summary>The interface ITcDataPtrCollection</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("13151C79-1031-2385-2BAE-D61135D4D89C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcDataPtrCollection : System.Collections.IEnumerable {
         
         /// <summary>Dispatch identifier for the Size property</summary>

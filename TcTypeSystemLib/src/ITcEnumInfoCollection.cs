@@ -9,7 +9,7 @@ namespace TcTypeSystemLib
     /// FOleAutomation (0x100) bits; the same value marks every interface in this file, and the Guid
     /// must match the registered interface or casts from the COM object fail.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("61A98075-4D7E-FB48-A5E5-7C6300A24996")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ITcEnumInfoCollection : System.Collections.IEnumerable

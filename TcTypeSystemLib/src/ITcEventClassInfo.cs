@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// Carries the same type-library flags as the other interfaces; ComImport means no managed
     /// implementation exists and every member is forwarded to the COM object by its DispId.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("D616AE32-F2B6-584A-27D1-B23B6D703860")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ITcEventClassInfo

@@ -9,7 +9,7 @@ namespace TcTypeSystemLib
     /// members must not be reordered, inserted or removed even where DispIds look out of sequence;
     /// DispId 8 is never used here.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("E2C230E3-02EE-C09C-7B4F-3569B83F28CF")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ITcEventClassInfoCollection : System.Collections.IEnumerable

@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// All members are read-only; an event definition can only be given its values through
     /// CreateItem or CreateItemFromXmlString on the owning collection.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("CEF6A077-2296-22B5-FF97-A0BECF94D9C7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ITcEventInfo

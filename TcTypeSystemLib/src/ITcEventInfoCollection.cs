@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// Member order fixes the vtable layout of this dual interface; reordering members or changing
     /// signatures silently calls the wrong COM method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("4C100976-DB73-CE76-D7CB-33387933775A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ITcEventInfoCollection : System.Collections.IEnumerable

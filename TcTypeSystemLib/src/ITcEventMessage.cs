@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// The only interface here whose Id, Message and ParaFormats have setters; IsLocked is
     /// read-only and is exposed so callers can check it before writing.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("51CA7848-608E-D1AD-53AD-0DD8FB5B152B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ITcEventMessage

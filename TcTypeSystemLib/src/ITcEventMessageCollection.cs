@@ -10,7 +10,7 @@ namespace TcTypeSystemLib {
     /// so callers can bind early through the vtable or late through IDispatch.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("B6A161BC-932A-3AC8-31FD-FED0A8855CB3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcEventMessageCollection : System.Collections.IEnumerable {
         

@@ -8,7 +8,7 @@ namespace TcTypeSystemLib {
     /// slot-order and DispId rules as the other interfaces.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("85BAC0EA-E760-EBFF-AC0E-F79270374E4F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcFileEntry {
         

@@ -8,7 +8,7 @@ namespace TcTypeSystemLib {
     /// native library, and 4288 means Dual | Nonextensible | Dispatchable.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("E1BCE8F5-15FB-8C95-B8E6-A8C188FF5AD8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcFileEntryCollection : System.Collections.IEnumerable {
         

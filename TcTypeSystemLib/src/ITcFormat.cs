@@ -8,7 +8,7 @@ namespace TcTypeSystemLib {
     /// selected by TcTarget. Same slot-order and DispId rules as the other interfaces.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("87578CD7-785B-C6AE-763E-0B21A906720A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcFormat {
         

@@ -9,7 +9,7 @@ namespace TcTypeSystemLib {
     /// do not renumber them to fill the gap.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("A5D2A0F8-7642-9B20-6FD7-6B5D8772F7C6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcFormatCollection : System.Collections.IEnumerable {
         

@@ -7,7 +7,7 @@ namespace TcTypeSystemLib {
     /// One display group. Same slot-order and DispId rules as the other interfaces.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("7DCBE552-D3DC-2747-C2F8-CE58E18F873E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcGroup {
         

@@ -7,7 +7,7 @@ namespace TcTypeSystemLib
     /// COM import of a localized text; every member is implemented by the COM object, so the Guid
     /// and DispIds must match its type library exactly or calls bind to the wrong slot.
     /// </summary>
-    [ComImport, Guid("2AA540F8-9ADF-A245-1F1E-891027BA03C7"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("2AA540F8-9ADF-A245-1F1E-891027BA03C7"), TypeLibType(0x10c0)]
     public interface ITcLangTxt
     {
         [DispId(1)]

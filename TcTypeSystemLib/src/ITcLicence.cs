@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// Editable licence entry; every property has a getter and setter under the same DispId, which
     /// COM dispatch requires for a get/put pair.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("C5A11418-1184-06B0-1ED3-9C1C1A099099")]
+    [ComImport, TypeLibType(0x10c0), Guid("C5A11418-1184-06B0-1ED3-9C1C1A099099")]
     public interface ITcLicence
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// <summary>
     /// Licence collection exposed as IEnumerable so foreach works on the COM object.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("8C999A35-7D05-C8A1-9F7B-266ACF5223F3")]
+    [ComImport, TypeLibType(0x10c0), Guid("8C999A35-7D05-C8A1-9F7B-266ACF5223F3")]
     public interface ITcLicenceCollection : IEnumerable
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace TcTypeSystemLib
     /// <summary>
     /// Read-only view of a licence; it carries the same DispIds as ITcLicence but only getters.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("534A4B33-3B7D-6F97-22EB-FECA3FDBA380")]
+    [ComImport, TypeLibType(0x10c0), Guid("534A4B33-3B7D-6F97-22EB-FECA3FDBA380")]
     public interface ITcLicenceInfo
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// <summary>
     /// Collection of read-only licence infos, enumerable from .NET.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10c0), Guid("F1C3CCF3-B7A9-7951-F606-3DD4B1739DCB")]
+    [ComImport, TypeLibType(0x10c0), Guid("F1C3CCF3-B7A9-7951-F606-3DD4B1739DCB")]
     public interface ITcLicenceInfoCollection : IEnumerable
     {
         /// <summary>

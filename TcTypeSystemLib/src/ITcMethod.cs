@@ -6,7 +6,7 @@ namespace TcTypeSystemLib
     /// <summary>
     /// Method description in the type system: return type, parameters, flags and declaration text.
     /// </summary>
-    [ComImport, Guid("B07962CC-B86E-8900-4B59-B69F7B813C44"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("B07962CC-B86E-8900-4B59-B69F7B813C44"), TypeLibType(0x10c0)]
     public interface ITcMethod
     {
         /// <summary>

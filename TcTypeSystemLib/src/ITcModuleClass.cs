@@ -7,7 +7,7 @@ namespace TcTypeSystemLib {
     /// Same dual-interface flags as above. This interface describes a module class and, unlike
     /// ITcModuleInfo, has setters that write back into the native object.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("85AC1B14-6264-D285-E16B-8C1614698267")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcModuleClass {

@@ -7,7 +7,7 @@ namespace TcTypeSystemLib {
     /// Manager that loads, creates, imports and unloads modules and instances. Every method is a
     /// native call, and failures arrive as COMException from the HRESULT.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("E7B04986-0504-265E-E46B-713BAABF9150")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcModuleClassManager {

@@ -7,7 +7,7 @@ namespace TcTypeSystemLib {
     /// Outgoing event interface raised by the module manager. The five DispIds here must stay
     /// aligned with the handler delegates below, because event wiring matches methods by DispId.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("E474CC17-5AAA-7744-19E0-FEDB1113F237")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcModuleClassManagerEvents {

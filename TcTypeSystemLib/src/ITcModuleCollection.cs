@@ -6,7 +6,7 @@ namespace TcTypeSystemLib {
     /// <summary>
     /// Collection that is enumerable from .NET through the IEnumerable base.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("F58ABE90-C36E-7E4F-75BA-1CD507D7530D")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcModuleCollection : System.Collections.IEnumerable {

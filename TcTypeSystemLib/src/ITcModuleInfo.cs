@@ -10,7 +10,7 @@ namespace TcTypeSystemLib {
     /// inserting or removing members shifts every later slot and calls land on the wrong native
     /// method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("AF1CB53A-9F39-D185-6291-754A2AE8D671")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcModuleInfo {

@@ -2,7 +2,7 @@ namespace TcTypeSystemLib
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("D07CDE6E-C62B-2A1A-D270-48654D733D6D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public
 
 

@@ -8,7 +8,7 @@ namespace TcTypeSystemLib {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("F50BB655-1BC4-85F0-9248-F6953E2A12ED")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcModuleInstCpp : TcTypeSystemLib.ITcModuleInst {
         
         /// <summary>

@@ -16,7 +16,7 @@ namespace TcTypeSystemLib
     [ComImportAttribute()]
     [GuidAttribute("7B20356C-0536-C6E2-9F6A-6EFC912DD636")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface ITcModuleLib
     {
         

@@ -12,7 +12,7 @@ namespace TcTypeSystemLib
     [ComImportAttribute()]
     [GuidAttribute("EDAED304-CB86-63A8-D70A-5B46DFAB0F7D")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface ITcModuleLibCollection : System.Collections.IEnumerable
     {
         

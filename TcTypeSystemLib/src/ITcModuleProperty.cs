@@ -13,7 +13,7 @@ namespace TcTypeSystemLib
     [ComImportAttribute()]
     [GuidAttribute("3479295A-F41A-3585-0B62-121E48CDFDF8")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface ITcModuleProperty
     {
         

@@ -12,7 +12,7 @@ namespace TcTypeSystemLib
     [ComImportAttribute()]
     [GuidAttribute("F80EC57B-EB70-98B1-FD77-7801B23B08A2")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface ITcModulePropertyCollection : System.Collections.IEnumerable
     {
         

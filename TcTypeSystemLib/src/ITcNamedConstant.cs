@@ -13,7 +13,7 @@ namespace TcTypeSystemLib
     [ComImportAttribute()]
     [GuidAttribute("C264EBEF-A775-A8DB-1A01-E81034378165")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface ITcNamedConstant
     {
         

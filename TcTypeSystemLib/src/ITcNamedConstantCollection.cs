@@ -4,7 +4,7 @@ namespace TcTypeSystemLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("9AB91D42-1837-97D0-1289-AAA2EAD22268")]
+    [ComImport, TypeLibType(0x10c0), Guid("9AB91D42-1837-97D0-1289-AAA2EAD22268")]
     public interface ITcNamedConstantCollection : System.Collections.IEnumerable
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// Name is read-only while Value is writable, so renaming a pair means creating a new item
     /// rather than editing one.
     /// </summary>
-    [ComImport, Guid("00C6F174-D31E-D89E-C5F1-C4D4F362A644"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("00C6F174-D31E-D89E-C5F1-C4D4F362A644"), TypeLibType(0x10c0)]
     public interface ITcNvp
     {
         [DispId(1)]

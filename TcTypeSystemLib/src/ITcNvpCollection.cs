@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// TypeLibType 0x10c0 marks this as a dual, OLE-automation interface, so members are bound by
     /// these DispIds; changing a DispId or the member order breaks calls into the native object.
     /// </summary>
-    [ComImport, Guid("BB93E1EC-884B-21AC-1BE2-4C67C836D45B"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("BB93E1EC-884B-21AC-1BE2-4C67C836D45B"), TypeLibType(0x10c0)]
     public interface ITcNvpCollection : System.Collections.IEnumerable
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// ITcSymbolLinkCollection spells out by name. With a dual interface the member order here
     /// fixes the vtable layout, so members must not be reordered, added or removed in between.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4288)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("67F86272-2D75-A329-D331-EF148BFA8B72")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcSubItemCollection : System.Collections.IEnumerable {

@@ -3,7 +3,7 @@ namespace TcTypeSystemLib
     using System;
     using System.Runtime.InteropServices;
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4288)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("4CA37FD1-CBEA-0A0B-E13E-A3B41A5A5E2F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITcSymbolCollection : System.Collections.IEnumerable {

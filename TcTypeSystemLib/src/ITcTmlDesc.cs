@@ -6,7 +6,7 @@ namespace TcTypeSystemLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1D7435DA-6F4B-2642-D727-F10E79529D44")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4288))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcTmlDesc {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -1,7 +1,7 @@
 namespace TcTypeSystemLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("68820A39-C827-CC95-72A5-99080311227B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4288))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcTmlLicence {
         
         /// <summary>

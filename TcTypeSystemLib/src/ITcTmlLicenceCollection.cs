@@ -1,7 +1,7 @@
 namespace TcTypeSystemLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A7C29335-ABF4-1E0C-653E-857F6C8EC67D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4288))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcTmlLicenceCollection : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -9,7 +9,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C3C194C7-5B71-DCBA-20E8-332BB76DC06B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ITcType
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -10,7 +10,7 @@ namespace TcTypeSystemLib {
 	[ComImportAttribute()]
 	[GuidAttribute("A304077E-10E1-E832-8FD2-C7ABDDED70AC")]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-	[TypeLibTypeAttribute(((short)(4288)))]
+	[TypeLibTypeAttribute(4288)]
 	public interface ITcTypeSystemCollection : System.Collections.IEnumerable {
 		
 		/// <summary>

@@ -9,7 +9,7 @@ namespace TcTypeSystemLib {
 	[ComImportAttribute()]
 	[GuidAttribute("FBC8C7E1-ADD6-72A9-80FC-C6B37A7AFBB1")]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-	[TypeLibTypeAttribute(((short)(4288)))]
+	[TypeLibTypeAttribute(4288)]
 	public interface ITcTypeSystemEvents {
 		
 		[DispIdAttribute(1)]

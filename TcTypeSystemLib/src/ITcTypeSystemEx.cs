@@ -9,7 +9,7 @@ namespace TcTypeSystemLib {
 	[ComImportAttribute()]
 	[GuidAttribute("7097F825-90CB-A66C-B555-0A4ADC1EA17B")]
 	[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-	[TypeLibTypeAttribute(((short)(4288)))]
+	[TypeLibTypeAttribute(4288)]
 	public interface ITcTypeSystemEx {
 		
 		[DispIdAttribute(10)]

@@ -10,7 +10,7 @@ namespace TcTypeSystemLib
     /// the vtable or through IDispatch by DispId; members must stay in vtable order and keep their
     /// DispIds.
     /// </summary>
-    [ComImport, Guid("3B5506B1-135B-8C3B-7A58-8F1A73C9D4B6"), TypeLibType((short)4288)]
+    [ComImport, Guid("3B5506B1-135B-8C3B-7A58-8F1A73C9D4B6"), TypeLibType(4288)]
     public interface ITcTypeSystemProvider
 	{
         /// <summary>

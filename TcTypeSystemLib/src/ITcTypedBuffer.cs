@@ -9,7 +9,7 @@ namespace TcTypeSystemLib
     /// Redeclares the ITcBuffer members with new so that they keep their slots in this interface's
     /// vtable, because COM interop does not inherit vtable layout from base interfaces.
     /// </summary>
-    [ComImport, Guid("A2140E3B-7BB0-66BB-232D-FB8BB9FD712C"), TypeLibType((short)4288)]
+    [ComImport, Guid("A2140E3B-7BB0-66BB-232D-FB8BB9FD712C"), TypeLibType(4288)]
     public interface ITcTypedBuffer : ITcBuffer
 	{
         [MethodImpl(MethodImplOptions.InternalCall)]

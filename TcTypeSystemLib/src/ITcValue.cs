@@ -9,7 +9,7 @@ namespace TcTypeSystemLib
     /// Repeats all ITcTypedBuffer members with the same DispIds ahead of its own, since the vtable
     /// must list inherited slots first.
     /// </summary>
-    [ComImport, Guid("4E7186A0-9C29-A05A-F979-20BCA105E0ED"), TypeLibType((short)4288)]
+    [ComImport, Guid("4E7186A0-9C29-A05A-F979-20BCA105E0ED"), TypeLibType(4288)]
     public interface ITcValue : ITcTypedBuffer
 	{
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -11,7 +11,7 @@ namespace TcTypeSystemLib
     /// Dual, non-extensible collection; DispId -4 marks the member that VB and script clients use
     /// for For Each.
     /// </summary>
-    [ComImport, TypeLibType((short)4288), Guid("B3E5EF73-E427-DA27-0BD9-AA70B49ACE0D")]
+    [ComImport, TypeLibType(4288), Guid("B3E5EF73-E427-DA27-0BD9-AA70B49ACE0D")]
     public interface ITcValueCollection : IEnumerable
 	{
         /// <summary>

@@ -11,7 +11,7 @@ namespace TcTypeSystemLib
     /// Inherits both ITcTypedBuffer and IEnumerable, so the buffer slots come first and
     /// GetEnumerator is redeclared with the custom marshaler.
     /// </summary>
-    [ComImport, Guid("B9598381-91BA-F61B-FFC9-6D29C7EAFD43"), TypeLibType((short)4288)]
+    [ComImport, Guid("B9598381-91BA-F61B-FFC9-6D29C7EAFD43"), TypeLibType(4288)]
     public interface ITcValueSet : ITcTypedBuffer, IEnumerable
 	{
         [MethodImpl(MethodImplOptions.InternalCall)]

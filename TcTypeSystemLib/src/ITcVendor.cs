@@ -8,7 +8,7 @@ namespace TcTypeSystemLib
     /// <summary>
     /// Name is a property whose get and set both use DispId 1, as COM property pairs do.
     /// </summary>
-    [ComImport, TypeLibType((short)4288), Guid("C0EF0DF4-F232-B585-88BB-4AC1C3B712D9")]
+    [ComImport, TypeLibType(4288), Guid("C0EF0DF4-F232-B585-88BB-4AC1C3B712D9")]
     public interface ITcVendor
 	{
         [DispId(1)]

@@ -9,7 +9,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("134DE49B-B608-4457-95B7-B72EC1F0C8E1")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ITcTypeRef
     {
     }
@@ -19,7 +19,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("DDF0AA6A-E7AA-46EB-A898-72CDEB8AC4F0")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ITcModule
     {
     }
@@ -29,7 +29,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("287D49C7-DFD8-4EB3-B7D1-EB7DE7632B18")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ITcModuleInst
     {
     }
@@ -39,7 +39,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("784DC6B1-ADDD-4763-8679-9CD785A7D3C3")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ITcDefault
     {
     }
@@ -49,7 +49,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("1DB6D730-F09A-4AE9-903E-488C78FEDA03")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ITcDependsOnCollection
     {
     }
@@ -59,7 +59,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("F8F087D6-34AC-493C-A41C-72FCA3CD52E0")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ITcEnumInfo
     {
     }
@@ -70,7 +70,7 @@ namespace TcTypeSystemLib
     /// </summary>
     [ComImport]
     [Guid("1A42A3F3-2CD5-43B1-967D-5FBAD88850AF")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface ITcTypeRefCollection : System.Collections.IEnumerable
     {
         [DispId(-4)]
