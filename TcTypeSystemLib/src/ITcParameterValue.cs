@@ -15,7 +15,6 @@ namespace TcTypeSystemLib
     public interface ITcParameterValue : TcTypeSystemLib.ITcTypedBuffer
     {
         
-        // Data member 1
         [DispId(1)]
         System.Array Data
         {
@@ -34,7 +33,6 @@ namespace TcTypeSystemLib
             set;
         }
 
-        // ByteSize member 2
         [DispId(2)]
         long ByteSize
         {
@@ -45,7 +43,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // AccessMode member 3
         [DispId(3)]
         [ComAliasName("TcTypeSystemLib.TcValueAccessMode")]
         TcTypeSystemLib.TcValueAccessMode AccessMode
@@ -59,7 +56,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // AddressInfos member 4
         [DispId(4)]
         TcTypeSystemLib.TcNvpCollection AddressInfos
         {
@@ -71,22 +67,18 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Function GetDataAt 5
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(5)]
         System.Array GetDataAt([In] long BitOffset, [In] long BitSize);
 
-        // Function SetDataAt 6
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(6)]
         void SetDataAt([In] long BitOffset, [In] long BitSize, [In] System.Array pData);
 
-        // Function Resize 7
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(7)]
         void Resize([In] long NewByteSize, [In] bool CopyData);
 
-        // Type member 8
         [DispId(8)]
         TcTypeSystemLib.ITcType Type
         {
@@ -98,7 +90,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Target member 9
         [DispId(9)]
         [ComAliasName("TcTypeSystemLib.TcTarget")]
         TcTypeSystemLib.TcTarget Target
@@ -111,7 +102,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // ElementCount member 10
         [DispId(10)]
         long ElementCount
         {
@@ -123,17 +113,14 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Function GetElementData 11
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(11)]
         System.Array GetElementData([In] long Idx);
 
-        // Function SetElementData 12
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(12)]
         void SetElementData([In] long Idx, [In] System.Array pData);
 
-        // Name member 13
         [DispId(13)]
         string Name
         {
@@ -145,7 +132,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Parameter member 14
         [DispId(14)]
         TcTypeSystemLib.ITcParameter Parameter
         {

@@ -15,7 +15,6 @@ namespace TcTypeSystemLib
     public interface ITcPouInfo
     {
         
-        // Name member 1
         [DispId(1)]
         string Name
         {
@@ -34,7 +33,6 @@ namespace TcTypeSystemLib
             set;
         }
 
-        // Folder member 2
         [DispId(2)]
         string Folder
         {
@@ -53,7 +51,6 @@ namespace TcTypeSystemLib
             set;
         }
 
-        // TypeRef member 3
         [DispId(3)]
         TcTypeSystemLib.ITcTypeRef TypeRef
         {
@@ -72,7 +69,6 @@ namespace TcTypeSystemLib
             set;
         }
 
-        // Properties member 4
         [DispId(4)]
         TcTypeSystemLib.TcPropertyCollection Properties
         {
@@ -84,7 +80,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // IsLocked member 5
         [DispId(5)]
         bool IsLocked
         {

@@ -15,7 +15,6 @@ namespace TcTypeSystemLib
     public interface ITcPouInfoCollection : System.Collections.IEnumerable
     {
         
-        // Size member 1
         [DispId(1)]
         int Size
         {
@@ -38,55 +37,45 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Function GetEnumerator -4
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
-        // Function GetItemRange 2
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TcTypeSystemLib.ITcPouInfoCollection GetItemRange([In] int lBound, [In] int uBound);
 
-        // Function ToArray 3
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(3)]
         System.Array ToArray();
 
-        // Function AddItem 4
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(4)]
         void AddItem([In] [MarshalAs(UnmanagedType.Interface)] TcTypeSystemLib.ITcPouInfo pItem);
 
-        // Function RemoveItemRange 5
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(5)]
         void RemoveItemRange([In] int lBound, [In] int uBound);
 
-        // Function RemoveAll 6
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(6)]
         void RemoveAll();
 
-        // Function Clone 7
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TcTypeSystemLib.ITcPouInfoCollection Clone();
 
-        // Function RemoveItem 8
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(8)]
         void RemoveItem([In] [MarshalAs(UnmanagedType.Interface)] TcTypeSystemLib.ITcPouInfo pItem);
 
-        // Function SetItem 9
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(9)]
         void SetItem([In] int Index, [In] [MarshalAs(UnmanagedType.Interface)] TcTypeSystemLib.ITcPouInfo pType);
 
-        // Function CreateItem 10
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -15,7 +15,6 @@ namespace TcTypeSystemLib
     public interface ITcProperty
     {
         
-        // Name member 1
         [DispId(1)]
         string Name
         {
@@ -27,7 +26,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Value member 2
         [DispId(2)]
         string Value
         {
@@ -40,7 +38,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Description member 3
         [DispId(3)]
         TcTypeSystemLib.ITcLangTxt Description
         {
@@ -52,22 +49,18 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Function GetLongValue 4
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(4)]
         int GetLongValue();
 
-        // Function GetLongLongValue 5
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(5)]
         long GetLongLongValue();
 
-        // Function GetDoubleValue 6
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(6)]
         double GetDoubleValue();
 
-        // Function ToXmlString 7
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.BStr)]

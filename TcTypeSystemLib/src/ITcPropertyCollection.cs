@@ -15,64 +15,53 @@ namespace TcTypeSystemLib
     public interface ITcPropertyCollection : System.Collections.IEnumerable
     {
         
-        // Function GetEnumerator -4
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
-        // Function LookupItem 2
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TcTypeSystemLib.ITcProperty LookupItem([In] [MarshalAs(UnmanagedType.BStr)] string Key);
 
-        // Function InsertItem 5
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(5)]
         void InsertItem([In] [MarshalAs(UnmanagedType.BStr)] string Key, [In] [MarshalAs(UnmanagedType.Interface)] TcTypeSystemLib.ITcProperty pItem);
 
-        // Function RemoveItem 6
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(6)]
         void RemoveItem([In] [MarshalAs(UnmanagedType.BStr)] string Key);
 
-        // Function RemoveAll 7
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(7)]
         void RemoveAll();
 
-        // Function Clone 8
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TcTypeSystemLib.TcPropertyCollection Clone();
 
-        // Function ToXmlString 9
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ToXmlString();
 
-        // Function CreateItem 10
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(10)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TcTypeSystemLib.ITcProperty CreateItem([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.BStr)] string Value, [In] [MarshalAs(UnmanagedType.Interface)] TcTypeSystemLib.ITcLangTxt pDescription = null);
 
-        // Function CreateItemFromXmlString 11
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TcTypeSystemLib.ITcProperty CreateItemFromXmlString([In] [MarshalAs(UnmanagedType.BStr)] string pStr);
 
-        // Function LookupItemByName 12
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(12)]
         [return: MarshalAs(UnmanagedType.Interface)]
         TcTypeSystemLib.ITcProperty LookupItemByName([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ignoreCase = true);
 
-        // Function Import 13
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(13)]
         void Import([In] [MarshalAs(UnmanagedType.Interface)] TcTypeSystemLib.TcPropertyCollection pSrc, [In] bool @override = false, [In] bool byValue = false);

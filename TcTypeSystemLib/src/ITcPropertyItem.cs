@@ -15,7 +15,6 @@ namespace TcTypeSystemLib
     public interface ITcPropertyItem
     {
         
-        // Name member 1
         [DispId(1)]
         string Name
         {
@@ -27,7 +26,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // TypeRef member 2
         [DispId(2)]
         TcTypeSystemLib.ITcTypeRef TypeRef
         {
@@ -39,7 +37,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // ArrayInfos member 3
         [DispId(3)]
         TcTypeSystemLib.TcArrayInfoCollection ArrayInfos
         {
@@ -51,7 +48,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // BitSize member 4
         [System.Runtime.CompilerServices.IndexerName("BitSize")]
         [DispId(4)]
         long this[[In] [ComAliasName("TcTypeSystemLib.TcTarget")] TcTypeSystemLib.TcTarget Target]
@@ -64,7 +60,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // GetCodeOffs member 5
         [DispId(5)]
         uint GetCodeOffs
         {
@@ -75,7 +70,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // SetCodeOffs member 6
         [DispId(6)]
         uint SetCodeOffs
         {
@@ -86,7 +80,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Unit member 7
         [DispId(7)]
         TcTypeSystemLib.ITcLangTxt Unit
         {
@@ -98,7 +91,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Comment member 8
         [DispId(8)]
         TcTypeSystemLib.ITcLangTxt Comment
         {
@@ -110,7 +102,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Properties member 9
         [DispId(9)]
         TcTypeSystemLib.TcPropertyCollection Properties
         {
@@ -122,7 +113,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // Xml member 10
         [DispId(10)]
         string Xml
         {
@@ -134,7 +124,6 @@ namespace TcTypeSystemLib
             get;
         }
 
-        // HideSubItems member 11
         [DispId(11)]
         bool HideSubItems
         {
