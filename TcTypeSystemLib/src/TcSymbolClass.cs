@@ -4,8 +4,7 @@
 namespace TcTypeSystemLib
 {
     using System.Runtime.InteropServices;
-    
-    
+
     /// <summary>
     /// Dieses Objekt beschreibt Symbol
     /// </summary>
@@ -90,53 +89,5 @@ namespace TcTypeSystemLib
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern TcTypedBuffer GetBuffer([System.Runtime.InteropServices.InAttribute()] int Id);
-    }
-    
-    /// <summary>
-    /// This enum is sent as a plain integer over COM, so each value must match the type library
-    /// exactly.
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("4AD2568D-13A8-2139-F55B-5D0B758084C0")]
-    public enum TcSymbolValueType
-    {
-        /// <summary>
-        /// A value of 0 is the type-level default. Value 1 below is a separate symbol-level
-        /// default, so the two are not interchangeable.
-        /// </summary>
-        TC_SYMVAL_TYPEDEFAULT = 0x00000000,
-        /// <summary>
-        /// This is the symbol-level default kind, distinct from the type default with value 0.
-        /// </summary>
-        TC_SYMVAL_DEFAULT = 0x00000001,
-        /// <summary>
-        /// Init value kind, numeric value 2.
-        /// </summary>
-        TC_SYMVAL_INIT = 0x00000002,
-        /// <summary>
-        /// Online value kind, numeric value 3.
-        /// </summary>
-        TC_SYMVAL_ONLINE = 0x00000003,
-        /// <summary>
-        /// Prepared value kind. The values run from 0 to 4 with no gaps.
-        /// </summary>
-        TC_SYMVAL_PREPARED = 0x00000004,
-    }
-    
-    /// <summary>
-    /// This selects the word-size layout, for example in TcSymbol.Clone, CreateItem and
-    /// LookupItemByPidAndSize.
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("07D7760C-2CB9-4E84-A659-213B5BB4D684")]
-    public enum TcTarget
-    {
-        /// <summary>
-        /// A value of 0 selects 32-bit, which is also the default target in
-        /// TcSymbolCollection.CreateItem.
-        /// </summary>
-        TC_TARGET_32 = 0x00000000,
-        /// <summary>
-        /// A value of 1 selects 64-bit.
-        /// </summary>
-        TC_TARGET_64 = 0x00000001,
     }
 }

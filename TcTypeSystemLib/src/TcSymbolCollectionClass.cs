@@ -5,8 +5,7 @@ namespace TcTypeSystemLib
 {
     using System.Runtime.InteropServices;
     using System;
-    
-    
+
     /// <summary>
     /// Dieses Objekt verwaltet beliebige Unterelemente.
     /// </summary>
@@ -115,77 +114,5 @@ namespace TcTypeSystemLib
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern void AddItemsFromSymbolInfo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TcTypeSystem pTypeSys, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("TcTypeSystemLib.TcSymbolHdrVer")] TcSymbolHdrVer Version, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("TcTypeSystemLib.TcSymbolLoaderMode")] TcSymbolLoaderMode Mode, [System.Runtime.InteropServices.InAttribute()] System.Array pAdsStream);
-    }
-    
-    /// <summary>
-    /// Only versions 2 and 3 are defined, and the values are the version numbers themselves.
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("A8DB7E31-5A68-E5AE-C5D8-F475CD114036")]
-    public enum TcSymbolHdrVer
-    {
-        /// <summary>
-        /// The value equals the version number, 2.
-        /// </summary>
-        TC_SYMBOLHDR_VER_2 = 0x00000002,
-        /// <summary>
-        /// The value equals the version number, 3.
-        /// </summary>
-        TC_SYMBOLHDR_VER_3 = 0x00000003,
-    }
-    
-    /// <summary>
-    /// These are the loader modes used by AddItemsFromSymbolInfo. The values must match the type
-    /// library.
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("883FDC1A-EB00-3F81-74D3-918FA0FFD2AC")]
-    public enum TcSymbolLoaderMode
-    {
-        /// <summary>
-        /// A value of 0 is the flat mode.
-        /// </summary>
-        TC_SYMBOLLOADER_MODE_FLAT = 0x00000000,
-        /// <summary>
-        /// A value of 1 is the virtual tree mode.
-        /// </summary>
-        TC_SYMBOLLOADER_MODE_VIRTUALTREE = 0x00000001,
-        /// <summary>
-        /// A value of 2 is the hierarchical mode.
-        /// </summary>
-        TC_SYMBOLLOADER_MODE_HIERARCHICAL = 0x00000002,
-    }
-    
-    [System.Runtime.InteropServices.GuidAttribute("AF7821FD-C52D-855E-ED65-7F860448599A")]
-    public enum TcTmcExportFlags
-    {
-        /// <summary>
-        /// A value of 0 means no export options are set.
-        /// </summary>
-        TC_TMCEXPORT_FLAG_NONE = 0x00000000,
-        /// <summary>
-        /// The values are single bits, 1 and 2, so both options can be combined as 3.
-        /// </summary>
-        TC_TMCEXPORT_FLAG_INCL_GLOBALS = 0x00000001,
-        /// <summary>
-        /// Bit value 2. It is independent of INCL_GLOBALS.
-        /// </summary>
-        TC_TMCEXPORT_FLAG_INCL_SCHEMA_ATRB = 0x00000002,
-    }
-    
-    [System.Runtime.InteropServices.GuidAttribute("551B2DFF-7FA8-B858-F857-C5463B04931C")]
-    public enum TcSymbolInfoContent
-    {
-        /// <summary>
-        /// SYMBOLS (1) and TYPES (2) are separate bits.
-        /// </summary>
-        TC_SYMBOLINFO_CONTENT_SYMBOLS = 0x00000001,
-        TC_SYMBOLINFO_CONTENT_TYPES = 0x00000002,
-        /// <summary>
-        /// ALL equals 3, which is SYMBOLS (1) ORed with TYPES (2). It does not include PLC.
-        /// </summary>
-        TC_SYMBOLINFO_CONTENT_ALL = 0x00000003,
-        /// <summary>
-        /// PLC is bit value 4, so it lies outside ALL.
-        /// </summary>
-        TC_SYMBOLINFO_CONTENT_PLC = 0x00000004,
     }
 }
